@@ -4,4 +4,12 @@ set -euo pipefail
 cd "$(dirname "$0")"
 export DEBIAN_FRONTEND=noninteractive
 apt-get update
-apt-get install -y mono-complete xvfb xauth fonts-arphic-uming
+apt-get install -y mono-complete xvfb xauth fonts-arphic-uming postgresql
+
+# PostgreSQL: the database bizperi with the schema in db/schema.sql
+service postgresql start
+su postgres -c "psql -qc \"ALTER ROLE postgres PASSWORD 'postgres'\""
+su postgres -c "psql -tAc \"SELECT 1 FROM pg_database WHERE datname = 'bizperi'\"" | grep -q 1 \
+    || su postgres -c "createdb bizperi"
+su postgres -c "psql -q -v ON_ERROR_STOP=1 -d bizperi" < db/schema.sql
+

@@ -185,14 +185,14 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn11,
             this.dataGridTextBoxColumn12});
             this.dataGridTableStyle1.HeaderForeColor = System.Drawing.SystemColors.ControlText;
-            this.dataGridTableStyle1.MappingName = "";
+            this.dataGridTableStyle1.MappingName = "SaleConsignment";
             // 
             // dataGridTextBoxColumn1
             // 
             this.dataGridTextBoxColumn1.Format = "";
             this.dataGridTextBoxColumn1.FormatInfo = null;
             this.dataGridTextBoxColumn1.HeaderText = "客户编号";
-            this.dataGridTextBoxColumn1.MappingName = "";
+            this.dataGridTextBoxColumn1.MappingName = "CustomerNo";
             this.dataGridTextBoxColumn1.ReadOnly = true;
             this.dataGridTextBoxColumn1.Width = 75;
             // 
@@ -201,7 +201,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn2.Format = "";
             this.dataGridTextBoxColumn2.FormatInfo = null;
             this.dataGridTextBoxColumn2.HeaderText = "客户简称";
-            this.dataGridTextBoxColumn2.MappingName = "";
+            this.dataGridTextBoxColumn2.MappingName = "ShortName";
             this.dataGridTextBoxColumn2.ReadOnly = true;
             this.dataGridTextBoxColumn2.Width = 75;
             // 
@@ -210,7 +210,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn3.Format = "";
             this.dataGridTextBoxColumn3.FormatInfo = null;
             this.dataGridTextBoxColumn3.HeaderText = "需要回传";
-            this.dataGridTextBoxColumn3.MappingName = "";
+            this.dataGridTextBoxColumn3.MappingName = "NeedReturn";
             this.dataGridTextBoxColumn3.ReadOnly = true;
             this.dataGridTextBoxColumn3.Width = 75;
             // 
@@ -219,7 +219,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn4.Format = "";
             this.dataGridTextBoxColumn4.FormatInfo = null;
             this.dataGridTextBoxColumn4.HeaderText = "结算方式";
-            this.dataGridTextBoxColumn4.MappingName = "";
+            this.dataGridTextBoxColumn4.MappingName = "SettleMode";
             this.dataGridTextBoxColumn4.ReadOnly = true;
             this.dataGridTextBoxColumn4.Width = 75;
             // 
@@ -228,7 +228,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn5.Format = "";
             this.dataGridTextBoxColumn5.FormatInfo = null;
             this.dataGridTextBoxColumn5.HeaderText = "销货单号";
-            this.dataGridTextBoxColumn5.MappingName = "";
+            this.dataGridTextBoxColumn5.MappingName = "SaleBillNo";
             this.dataGridTextBoxColumn5.ReadOnly = true;
             this.dataGridTextBoxColumn5.Width = 135;
             // 
@@ -237,7 +237,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn6.Format = "";
             this.dataGridTextBoxColumn6.FormatInfo = null;
             this.dataGridTextBoxColumn6.HeaderText = "销货单审核日期";
-            this.dataGridTextBoxColumn6.MappingName = "";
+            this.dataGridTextBoxColumn6.MappingName = "SaleAssessDate";
             this.dataGridTextBoxColumn6.ReadOnly = true;
             this.dataGridTextBoxColumn6.Width = 75;
             // 
@@ -246,7 +246,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn7.Format = "";
             this.dataGridTextBoxColumn7.FormatInfo = null;
             this.dataGridTextBoxColumn7.HeaderText = "发货状态";
-            this.dataGridTextBoxColumn7.MappingName = "";
+            this.dataGridTextBoxColumn7.MappingName = "ConsignState";
             this.dataGridTextBoxColumn7.ReadOnly = true;
             this.dataGridTextBoxColumn7.Width = 75;
             // 
@@ -255,7 +255,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn8.Format = "";
             this.dataGridTextBoxColumn8.FormatInfo = null;
             this.dataGridTextBoxColumn8.HeaderText = "出库单号";
-            this.dataGridTextBoxColumn8.MappingName = "";
+            this.dataGridTextBoxColumn8.MappingName = "OutBillNo";
             this.dataGridTextBoxColumn8.NullText = "";
             this.dataGridTextBoxColumn8.ReadOnly = true;
             this.dataGridTextBoxColumn8.Width = 135;
@@ -265,7 +265,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn9.Format = "";
             this.dataGridTextBoxColumn9.FormatInfo = null;
             this.dataGridTextBoxColumn9.HeaderText = "出库审核日期";
-            this.dataGridTextBoxColumn9.MappingName = "";
+            this.dataGridTextBoxColumn9.MappingName = "OutAssessDate";
             this.dataGridTextBoxColumn9.NullText = "";
             this.dataGridTextBoxColumn9.ReadOnly = true;
             this.dataGridTextBoxColumn9.Width = 75;
@@ -275,7 +275,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn10.Format = "";
             this.dataGridTextBoxColumn10.FormatInfo = null;
             this.dataGridTextBoxColumn10.HeaderText = "快递单号";
-            this.dataGridTextBoxColumn10.MappingName = "";
+            this.dataGridTextBoxColumn10.MappingName = "ExpressNo";
             this.dataGridTextBoxColumn10.NullText = "";
             this.dataGridTextBoxColumn10.ReadOnly = true;
             this.dataGridTextBoxColumn10.Width = 135;
@@ -285,7 +285,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn11.Format = "";
             this.dataGridTextBoxColumn11.FormatInfo = null;
             this.dataGridTextBoxColumn11.HeaderText = "发货备注";
-            this.dataGridTextBoxColumn11.MappingName = "";
+            this.dataGridTextBoxColumn11.MappingName = "ConsignRemark";
             this.dataGridTextBoxColumn11.NullText = "";
             this.dataGridTextBoxColumn11.ReadOnly = true;
             this.dataGridTextBoxColumn11.Width = 75;
@@ -428,6 +428,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.btnClear.Size = new System.Drawing.Size(64, 23);
             this.btnClear.TabIndex = 21;
             this.btnClear.Text = "清 除";
+            this.btnClear.Click += new System.EventHandler(this.btnClear_Click);
             // 
             // btnSearch
             // 
@@ -437,6 +438,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.btnSearch.Size = new System.Drawing.Size(64, 23);
             this.btnSearch.TabIndex = 20;
             this.btnSearch.Text = "查 找";
+            this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
             // 
             // dt2
             // 
@@ -565,7 +567,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn12.Format = "";
             this.dataGridTextBoxColumn12.FormatInfo = null;
             this.dataGridTextBoxColumn12.HeaderText = "经快递校验";
-            this.dataGridTextBoxColumn12.MappingName = "";
+            this.dataGridTextBoxColumn12.MappingName = "ExpressChecked";
             this.dataGridTextBoxColumn12.ReadOnly = true;
             this.dataGridTextBoxColumn12.Width = 75;
             // 

@@ -29,5 +29,58 @@ namespace EvtaDor.BizPeri.Client.WinUI
         private Infoking.Common.Windows.Control.IKButton btnSearch;
         private Infoking.Common.Windows.Control.IKButton btnClear;
         private Infoking.BizPeri.Windows.Control.IKGradualLabel ikGradualLabel1;
+
+        private void btnSearch_Click(object sender, System.EventArgs e)
+        {
+            System.Text.StringBuilder sql = new System.Text.StringBuilder(
+                "SELECT s.CustomerNo AS \"CustomerNo\", c.ShortName AS \"ShortName\", s.NeedReturn AS \"NeedReturn\", s.SettleMode AS \"SettleMode\", "
+                + "s.BillNo AS \"SaleBillNo\", to_char(s.AssessDate, 'YYYY-MM-DD') AS \"SaleAssessDate\", s.ConsignState AS \"ConsignState\", "
+                + "o.BillNo AS \"OutBillNo\", to_char(o.AssessDate, 'YYYY-MM-DD') AS \"OutAssessDate\", o.ExpressNo AS \"ExpressNo\", "
+                + "o.ConsignRemark AS \"ConsignRemark\", o.ExpressChecked AS \"ExpressChecked\" "
+                + "FROM SaleBill s JOIN Customer c ON c.CustomerNo = s.CustomerNo LEFT JOIN OutBill o ON o.SaleBillNo = s.BillNo WHERE 1 = 1");
+            using (Npgsql.NpgsqlConnection connection = new Npgsql.NpgsqlConnection(
+                System.Configuration.ConfigurationManager.ConnectionStrings["BizPeri"].ConnectionString))
+            using (Npgsql.NpgsqlCommand command = new Npgsql.NpgsqlCommand())
+            {
+                this.AddCondition(sql, command, this.txtCustomerNo1.Text != "", "s.CustomerNo >=", this.txtCustomerNo1.Text);
+                this.AddCondition(sql, command, this.txtCustomerNo2.Text != "", "s.CustomerNo <=", this.txtCustomerNo2.Text);
+                this.AddCondition(sql, command, this.txtSaleBillNo1.Text != "", "s.BillNo >=", this.txtSaleBillNo1.Text);
+                this.AddCondition(sql, command, this.txtSaleBillNo2.Text != "", "s.BillNo <=", this.txtSaleBillNo2.Text);
+                this.AddCondition(sql, command, this.dtAssessDate1.Checked, "s.AssessDate >=", this.dtAssessDate1.Value.Date);
+                this.AddCondition(sql, command, this.dtAssessDate2.Checked, "s.AssessDate <=", this.dtAssessDate2.Value.Date);
+                this.AddCondition(sql, command, this.txtBillNo1.Text != "", "o.BillNo >=", this.txtBillNo1.Text);
+                this.AddCondition(sql, command, this.txtBillNo2.Text != "", "o.BillNo <=", this.txtBillNo2.Text);
+                this.AddCondition(sql, command, this.dt1.Checked, "o.AssessDate >=", this.dt1.Value.Date);
+                this.AddCondition(sql, command, this.dt2.Checked, "o.AssessDate <=", this.dt2.Value.Date);
+                command.CommandText = sql.Append(" ORDER BY s.BillNo").ToString();
+                command.Connection = connection;
+                System.Data.DataTable table = new System.Data.DataTable(this.dataGridTableStyle1.MappingName);
+                new Npgsql.NpgsqlDataAdapter(command).Fill(table);
+                this.ikExtendGrid1.DataSource = table;
+            }
+        }
+
+        private void AddCondition(System.Text.StringBuilder sql, Npgsql.NpgsqlCommand command, bool given, string condition, object value)
+        {
+            if (given)
+            {
+                sql.Append(" AND ").Append(condition).Append(" @p").Append(command.Parameters.Count);
+                command.Parameters.AddWithValue("p" + command.Parameters.Count, value);
+            }
+        }
+
+        private void btnClear_Click(object sender, System.EventArgs e)
+        {
+            this.txtCustomerNo1.Text = "";
+            this.txtCustomerNo2.Text = "";
+            this.txtSaleBillNo1.Text = "";
+            this.txtSaleBillNo2.Text = "";
+            this.txtBillNo1.Text = "";
+            this.txtBillNo2.Text = "";
+            this.dtAssessDate1.Checked = false;
+            this.dtAssessDate2.Checked = false;
+            this.dt1.Checked = false;
+            this.dt2.Checked = false;
+        }
     }
 }
