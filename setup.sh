@@ -4,7 +4,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 export DEBIAN_FRONTEND=noninteractive
 apt-get update
-apt-get install -y mono-complete xvfb xauth fonts-arphic-uming postgresql
+apt-get install -y mono-complete xvfb xauth fonts-arphic-uming postgresql cups printer-driver-cups-pdf
 
 # PostgreSQL: the database bizperi with the schema in db/schema.sql
 service postgresql start
@@ -13,3 +13,8 @@ su postgres -c "psql -tAc \"SELECT 1 FROM pg_database WHERE datname = 'bizperi'\
     || su postgres -c "createdb bizperi"
 su postgres -c "psql -q -v ON_ERROR_STOP=1 -d bizperi" < db/schema.sql
 
+# CUPS with a default PDF printer, the printer that Preview and Print use
+pgrep -x cupsd >/dev/null || cupsd
+timeout 30 bash -c 'until lpstat -r >/dev/null 2>&1; do sleep 1; done'
+lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -E -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd
+lpadmin -d PDF
