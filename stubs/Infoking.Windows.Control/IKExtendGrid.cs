@@ -202,8 +202,10 @@ namespace Infoking.BizPeri.Windows.Control
 
         private void PrintRows(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
+            System.Data.DataView view = this.View;
+            System.Windows.Forms.GridColumnStylesCollection columns = this.Style.GridColumnStyles;
             int width = 0;
-            foreach (System.Windows.Forms.DataGridColumnStyle column in this.Style.GridColumnStyles)
+            foreach (System.Windows.Forms.DataGridColumnStyle column in columns)
             {
                 width += column.Width;
             }
@@ -212,19 +214,19 @@ namespace Infoking.BizPeri.Windows.Control
             float height = this.Font.GetHeight(e.Graphics) + 4;
             e.Graphics.TranslateTransform(e.MarginBounds.Left, e.MarginBounds.Top);
             e.Graphics.ScaleTransform(scale, scale);
-            this.PrintLine(e.Graphics, null, 0, height);
-            for (float y = height; this.printRow < this.View.Count && (y + height) * scale <= e.MarginBounds.Height; y += height)
+            this.PrintLine(e.Graphics, columns, null, 0, height);
+            for (float y = height; this.printRow < view.Count && (y + height) * scale <= e.MarginBounds.Height; y += height)
             {
-                this.PrintLine(e.Graphics, this.View[this.printRow++], y, height);
+                this.PrintLine(e.Graphics, columns, view[this.printRow++], y, height);
             }
 
-            e.HasMorePages = this.printRow < this.View.Count;
+            e.HasMorePages = this.printRow < view.Count;
         }
 
-        private void PrintLine(System.Drawing.Graphics graphics, System.Data.DataRowView row, float y, float height)
+        private void PrintLine(System.Drawing.Graphics graphics, System.Windows.Forms.GridColumnStylesCollection columns, System.Data.DataRowView row, float y, float height)
         {
             float x = 0;
-            foreach (System.Windows.Forms.DataGridColumnStyle column in this.Style.GridColumnStyles)
+            foreach (System.Windows.Forms.DataGridColumnStyle column in columns)
             {
                 string text = row == null ? column.HeaderText : row[column.MappingName].ToString();
                 graphics.DrawString(text, this.Font, System.Drawing.Brushes.Black, new System.Drawing.RectangleF(x, y, column.Width, height));
@@ -252,17 +254,19 @@ namespace Infoking.BizPeri.Windows.Control
         protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
         {
             base.OnPaint(e);
-            if (this.View == null || !(this.ShowRowIndex || this.RowHeaderCheck))
+            System.Data.DataView view = this.View;
+            if (view == null || !(this.ShowRowIndex || this.RowHeaderCheck))
             {
                 return;
             }
 
+            System.Windows.Forms.DataGridTableStyle style = this.Style;
             int first = this.VertScrollBar.Visible ? this.VertScrollBar.Value : 0;
-            for (int row = first; row < this.View.Count && row < first + this.VisibleRowCount; row++)
+            for (int row = first; row < view.Count && row < first + this.VisibleRowCount; row++)
             {
                 System.Drawing.Rectangle cell = this.GetCellBounds(row, 0);
-                System.Drawing.Rectangle header = new System.Drawing.Rectangle(0, cell.Y, this.Style.RowHeaderWidth, cell.Height);
-                using (System.Drawing.SolidBrush back = new System.Drawing.SolidBrush(this.Style.HeaderBackColor))
+                System.Drawing.Rectangle header = new System.Drawing.Rectangle(0, cell.Y, style.RowHeaderWidth, cell.Height);
+                using (System.Drawing.SolidBrush back = new System.Drawing.SolidBrush(style.HeaderBackColor))
                 {
                     e.Graphics.FillRectangle(back, header.X + 1, header.Y + 1, header.Width - 2, header.Height - 2);
                 }
@@ -270,7 +274,7 @@ namespace Infoking.BizPeri.Windows.Control
                 if (this.RowHeaderCheck)
                 {
                     System.Windows.Forms.ControlPaint.DrawCheckBox(e.Graphics, header.X + 2, header.Y + (header.Height - 12) / 2, 12, 12,
-                        this.checkedRows.Contains(this.View[row].Row) ? System.Windows.Forms.ButtonState.Checked : System.Windows.Forms.ButtonState.Normal);
+                        this.checkedRows.Contains(view[row].Row) ? System.Windows.Forms.ButtonState.Checked : System.Windows.Forms.ButtonState.Normal);
                     header.X += 14;
                 }
 

@@ -8,7 +8,7 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
             using (FrmSaleConsignment form = new FrmSaleConsignment())
             {
                 form.Show();
-                System.Windows.Forms.DataGrid grid = (System.Windows.Forms.DataGrid)form.Controls.Find("ikExtendGrid1", true)[0];
+                System.Windows.Forms.DataGrid grid = (System.Windows.Forms.DataGrid)Find(form, "ikExtendGrid1");
                 System.Collections.Generic.List<string> headers = new System.Collections.Generic.List<string>();
                 foreach (System.Windows.Forms.DataGridColumnStyle column in grid.TableStyles[0].GridColumnStyles)
                 {
