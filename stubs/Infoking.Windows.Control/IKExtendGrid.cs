@@ -18,12 +18,6 @@ namespace Infoking.BizPeri.Windows.Control
             this.ContextMenu = this.menu;
         }
 
-        public bool CaptionVisiable
-        {
-            get { return this.CaptionVisible; }
-            set { this.CaptionVisible = value; }
-        }
-
         public bool AutoScroll { get; set; }
 
         public bool SupportPage { get; set; }
