@@ -75,9 +75,9 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dtAssessDate1 = new Infoking.Common.Windows.Control.IKDateTimePicker();
             this.btnClear = new Infoking.Common.Windows.Control.IKButton();
             this.btnSearch = new Infoking.Common.Windows.Control.IKButton();
-            this.dt2 = new Infoking.Common.Windows.Control.IKDateTimePicker();
+            this.dtOutAssessDate2 = new Infoking.Common.Windows.Control.IKDateTimePicker();
             this.ikLabel6 = new Infoking.Common.Windows.Control.IKLabel();
-            this.dt1 = new Infoking.Common.Windows.Control.IKDateTimePicker();
+            this.dtOutAssessDate1 = new Infoking.Common.Windows.Control.IKDateTimePicker();
             this.ikLabel8 = new Infoking.Common.Windows.Control.IKLabel();
             this.dtAssessDate2 = new Infoking.Common.Windows.Control.IKDateTimePicker();
             this.ikLabel4 = new Infoking.Common.Windows.Control.IKLabel();
@@ -313,9 +313,9 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikPanel2.Controls.Add(this.dtAssessDate1);
             this.ikPanel2.Controls.Add(this.btnClear);
             this.ikPanel2.Controls.Add(this.btnSearch);
-            this.ikPanel2.Controls.Add(this.dt2);
+            this.ikPanel2.Controls.Add(this.dtOutAssessDate2);
             this.ikPanel2.Controls.Add(this.ikLabel6);
-            this.ikPanel2.Controls.Add(this.dt1);
+            this.ikPanel2.Controls.Add(this.dtOutAssessDate1);
             this.ikPanel2.Controls.Add(this.ikLabel8);
             this.ikPanel2.Controls.Add(this.dtAssessDate2);
             this.ikPanel2.Controls.Add(this.ikLabel4);
@@ -440,14 +440,14 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.btnSearch.Text = "查 找";
             this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
             // 
-            // dt2
+            // dtOutAssessDate2
             // 
-            this.dt2.Checked = false;
-            this.dt2.Location = new System.Drawing.Point(8, 440);
-            this.dt2.Name = "dt2";
-            this.dt2.ShowCheckBox = true;
-            this.dt2.Size = new System.Drawing.Size(136, 25);
-            this.dt2.TabIndex = 19;
+            this.dtOutAssessDate2.Checked = false;
+            this.dtOutAssessDate2.Location = new System.Drawing.Point(8, 440);
+            this.dtOutAssessDate2.Name = "dtOutAssessDate2";
+            this.dtOutAssessDate2.ShowCheckBox = true;
+            this.dtOutAssessDate2.Size = new System.Drawing.Size(136, 25);
+            this.dtOutAssessDate2.TabIndex = 19;
             // 
             // ikLabel6
             // 
@@ -459,14 +459,14 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikLabel6.Text = "到：";
             this.ikLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // dt1
+            // dtOutAssessDate1
             // 
-            this.dt1.Checked = false;
-            this.dt1.Location = new System.Drawing.Point(8, 396);
-            this.dt1.Name = "dt1";
-            this.dt1.ShowCheckBox = true;
-            this.dt1.Size = new System.Drawing.Size(136, 25);
-            this.dt1.TabIndex = 17;
+            this.dtOutAssessDate1.Checked = false;
+            this.dtOutAssessDate1.Location = new System.Drawing.Point(8, 396);
+            this.dtOutAssessDate1.Name = "dtOutAssessDate1";
+            this.dtOutAssessDate1.ShowCheckBox = true;
+            this.dtOutAssessDate1.Size = new System.Drawing.Size(136, 25);
+            this.dtOutAssessDate1.TabIndex = 17;
             // 
             // ikLabel8
             // 

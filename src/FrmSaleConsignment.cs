@@ -24,8 +24,8 @@ namespace EvtaDor.BizPeri.Client.WinUI
         private Infoking.Common.Windows.Control.IKLabel ikLabel10;
         private Infoking.Common.Windows.Control.IKDateTimePicker dtAssessDate1;
         private Infoking.Common.Windows.Control.IKDateTimePicker dtAssessDate2;
-        private Infoking.Common.Windows.Control.IKDateTimePicker dt1;
-        private Infoking.Common.Windows.Control.IKDateTimePicker dt2;
+        private Infoking.Common.Windows.Control.IKDateTimePicker dtOutAssessDate1;
+        private Infoking.Common.Windows.Control.IKDateTimePicker dtOutAssessDate2;
         private Infoking.Common.Windows.Control.IKButton btnSearch;
         private Infoking.Common.Windows.Control.IKButton btnClear;
         private Infoking.BizPeri.Windows.Control.IKGradualLabel ikGradualLabel1;
@@ -50,8 +50,8 @@ namespace EvtaDor.BizPeri.Client.WinUI
                 this.AddCondition(sql, command, this.dtAssessDate2.Checked, "s.AssessDate <=", this.dtAssessDate2.Value.Date);
                 this.AddCondition(sql, command, this.txtBillNo1.Text != "", "o.BillNo >=", this.txtBillNo1.Text);
                 this.AddCondition(sql, command, this.txtBillNo2.Text != "", "o.BillNo <=", this.txtBillNo2.Text);
-                this.AddCondition(sql, command, this.dt1.Checked, "o.AssessDate >=", this.dt1.Value.Date);
-                this.AddCondition(sql, command, this.dt2.Checked, "o.AssessDate <=", this.dt2.Value.Date);
+                this.AddCondition(sql, command, this.dtOutAssessDate1.Checked, "o.AssessDate >=", this.dtOutAssessDate1.Value.Date);
+                this.AddCondition(sql, command, this.dtOutAssessDate2.Checked, "o.AssessDate <=", this.dtOutAssessDate2.Value.Date);
                 command.CommandText = sql.Append(" ORDER BY s.BillNo").ToString();
                 command.Connection = connection;
                 System.Data.DataTable table = new System.Data.DataTable(this.dataGridTableStyle1.MappingName);
@@ -79,8 +79,8 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.txtBillNo2.Text = "";
             this.dtAssessDate1.Checked = false;
             this.dtAssessDate2.Checked = false;
-            this.dt1.Checked = false;
-            this.dt2.Checked = false;
+            this.dtOutAssessDate1.Checked = false;
+            this.dtOutAssessDate2.Checked = false;
         }
     }
 }

@@ -76,10 +76,10 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
                 Xunit.Assert.Equal(new[] { "ZTS1" }, Search(form));
                 Find(form, "txtBillNo1").Text = "";
                 Find(form, "txtBillNo2").Text = "";
-                SetDate(form, "dt1", new System.DateTime(2026, 1, 13), true);
+                SetDate(form, "dtOutAssessDate1", new System.DateTime(2026, 1, 13), true);
                 Xunit.Assert.Equal(new[] { "ZTS2" }, Search(form));
-                SetDate(form, "dt2", new System.DateTime(2026, 1, 12), true);
-                SetDate(form, "dt1", new System.DateTime(2026, 1, 1), true);
+                SetDate(form, "dtOutAssessDate2", new System.DateTime(2026, 1, 12), true);
+                SetDate(form, "dtOutAssessDate1", new System.DateTime(2026, 1, 1), true);
                 Xunit.Assert.Equal(new[] { "ZTS1" }, Search(form));
             }
         }
@@ -91,7 +91,7 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
             {
                 form.Show();
                 string[] boxes = { "txtCustomerNo1", "txtCustomerNo2", "txtSaleBillNo1", "txtSaleBillNo2", "txtBillNo1", "txtBillNo2" };
-                string[] pickers = { "dtAssessDate1", "dtAssessDate2", "dt1", "dt2" };
+                string[] pickers = { "dtAssessDate1", "dtAssessDate2", "dtOutAssessDate1", "dtOutAssessDate2" };
                 foreach (string box in boxes)
                 {
                     Find(form, box).Text = "X";
